@@ -7,10 +7,6 @@ using System.Windows;
 using System.Security;
 using System.IO.IsolatedStorage;
 using System.Security.Cryptography;
-using System.Windows.Resources;
-using System.Windows.Documents;
-using System.Windows.Browser;
-using System.Net.Browser;
 using LiquidTechnologies.Runtime.Silverlight50;
 
 namespace Zalrevel.ScenarioFileLib

@@ -434,4 +434,9 @@ namespace Zalrevel.ScenarioFileLib
          return this;
       }
   }      
+
+  // Element indexes for CheckElementRestriction, in the order of each class's elements
+  public enum AlarmLimitTypeElems { MaxValue, MinValue, StepSize, DefaultAlarmLimit }
+
+  public enum AlarmTypeElems { HighAlarm, LowAlarm, AlarmsAreSevere, AlarmText }
 }

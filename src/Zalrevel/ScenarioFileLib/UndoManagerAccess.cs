@@ -1,5 +1,5 @@
 namespace Zalrevel.ScenarioFileLib {
-    using ScenarioFile;
+    using global::ScenarioFile;
     using System;
 
     /// <summary>
