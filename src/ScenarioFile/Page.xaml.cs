@@ -18,8 +18,16 @@ namespace ScenarioFile
         {
             WebClient wc = new WebClient();
             wc.OpenReadCompleted += new OpenReadCompletedEventHandler(wc_OpenReadCompleted);
-            // new Uri throws on empty or relative text before any request starts.
-            wc.OpenReadAsync(new Uri(URITextBox.Text));
+            // new Uri throws on empty or relative text before any request starts; the error is shown
+            // as a failed download's.
+            try
+            {
+                wc.OpenReadAsync(new Uri(URITextBox.Text));
+            }
+            catch (Exception ex)
+            {
+                OutputTextBlock.Text = "Error: " + ex.Message;
+            }
         }
 
         void wc_OpenReadCompleted(object sender, OpenReadCompletedEventArgs e)
@@ -43,6 +51,10 @@ namespace ScenarioFile
             catch (Exception ex)
             {
                 DisplayError(ex);
+            }
+            finally
+            {
+                e.Result.Close();
             }
         }
 
