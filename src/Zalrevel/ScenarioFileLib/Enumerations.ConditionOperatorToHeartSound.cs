@@ -53,13 +53,13 @@ public partial class Enumerations
     {
         // A new list is built on each call, so callers may change it without affecting later
         // calls.
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.ConditionOperatorEnum );
-        foreach( ConditionOperatorEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.ConditionOperatorEnum );
+        foreach( ConditionOperatorEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(ConditionOperatorEnumToString(val));
+            names.Add(ConditionOperatorEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // ConditionOperatorEnum
@@ -115,13 +115,13 @@ public partial class Enumerations
     /// </summary>
     public static List<String> DoseAdjustEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.DoseAdjustEnum );
-        foreach( DoseAdjustEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.DoseAdjustEnum );
+        foreach( DoseAdjustEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(DoseAdjustEnumToString(val));
+            names.Add(DoseAdjustEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // DoseAdjustEnum
@@ -166,13 +166,13 @@ public partial class Enumerations
 
     public static List<String> ShowHideEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.ShowHideEnum );
-        foreach( ShowHideEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.ShowHideEnum );
+        foreach( ShowHideEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(ShowHideEnumToString(val));
+            names.Add(ShowHideEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // ShowHideEnum
@@ -213,13 +213,13 @@ public partial class Enumerations
 
     public static List<String> BleedingTypeEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.BleedingTypeEnum );
-        foreach( BleedingTypeEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.BleedingTypeEnum );
+        foreach( BleedingTypeEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(BleedingTypeEnumToString(val));
+            names.Add(BleedingTypeEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // BleedingTypeEnum
@@ -264,13 +264,13 @@ public partial class Enumerations
 
     public static List<String> MediaTypeEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.MediaTypeEnum );
-        foreach( MediaTypeEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.MediaTypeEnum );
+        foreach( MediaTypeEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(MediaTypeEnumToString(val));
+            names.Add(MediaTypeEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // MediaTypeEnum
@@ -315,13 +315,13 @@ public partial class Enumerations
 
     public static List<String> TimerStatusEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.TimerStatusEnum );
-        foreach( TimerStatusEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.TimerStatusEnum );
+        foreach( TimerStatusEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(TimerStatusEnumToString(val));
+            names.Add(TimerStatusEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // TimerStatusEnum
@@ -382,13 +382,13 @@ public partial class Enumerations
     /// </summary>
     public static List<String> TimeoutEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.TimeoutEnum );
-        foreach( TimeoutEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.TimeoutEnum );
+        foreach( TimeoutEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(TimeoutEnumToString(val));
+            names.Add(TimeoutEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // TimeoutEnum
@@ -437,13 +437,13 @@ public partial class Enumerations
 
     public static List<String> PulseEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.PulseEnum );
-        foreach( PulseEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.PulseEnum );
+        foreach( PulseEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(PulseEnumToString(val));
+            names.Add(PulseEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // PulseEnum
@@ -492,13 +492,13 @@ public partial class Enumerations
 
     public static List<String> ConvulsionTypeEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.ConvulsionTypeEnum );
-        foreach( ConvulsionTypeEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.ConvulsionTypeEnum );
+        foreach( ConvulsionTypeEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(ConvulsionTypeEnumToString(val));
+            names.Add(ConvulsionTypeEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // ConvulsionTypeEnum
@@ -543,13 +543,13 @@ public partial class Enumerations
 
     public static List<String> ContractionPhaseEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.ContractionPhaseEnum );
-        foreach( ContractionPhaseEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.ContractionPhaseEnum );
+        foreach( ContractionPhaseEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(ContractionPhaseEnumToString(val));
+            names.Add(ContractionPhaseEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // ContractionPhaseEnum
@@ -593,13 +593,13 @@ public partial class Enumerations
 
     public static List<String> BoggyUterusEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.BoggyUterusEnum );
-        foreach( BoggyUterusEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.BoggyUterusEnum );
+        foreach( BoggyUterusEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(BoggyUterusEnumToString(val));
+            names.Add(BoggyUterusEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // BoggyUterusEnum
@@ -644,13 +644,13 @@ public partial class Enumerations
 
     public static List<String> UrineFlowEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.UrineFlowEnum );
-        foreach( UrineFlowEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.UrineFlowEnum );
+        foreach( UrineFlowEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(UrineFlowEnumToString(val));
+            names.Add(UrineFlowEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // UrineFlowEnum
@@ -703,13 +703,13 @@ public partial class Enumerations
 
     public static List<String> ChestRiseEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.ChestRiseEnum );
-        foreach( ChestRiseEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.ChestRiseEnum );
+        foreach( ChestRiseEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(ChestRiseEnumToString(val));
+            names.Add(ChestRiseEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // ChestRiseEnum
@@ -750,13 +750,13 @@ public partial class Enumerations
 
     public static List<String> TimeoutOperatorEnumNames()
     {
-        List<String> tmp = new List<String>();
-        Type td = typeof( Enumerations.TimeoutOperatorEnum );
-        foreach( TimeoutOperatorEnum val in Enumerations.EnumHelper.GetValues(td))
+        List<String> names = new List<String>();
+        Type enumType = typeof( Enumerations.TimeoutOperatorEnum );
+        foreach( TimeoutOperatorEnum enumValue in Enumerations.EnumHelper.GetValues(enumType))
         {
-            tmp.Add(TimeoutOperatorEnumToString(val));
+            names.Add(TimeoutOperatorEnumToString(enumValue));
         }
-        return tmp;
+        return names;
     }
 
     #endregion // TimeoutOperatorEnum

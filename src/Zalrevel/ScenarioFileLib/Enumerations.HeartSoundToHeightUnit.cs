@@ -76,9 +76,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(HeartSoundEnum);
-        foreach (HeartSoundEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (HeartSoundEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(HeartSoundEnumToString(aEnum));
+            lNames.Add(HeartSoundEnumToString(enumValue));
         }
         return lNames;
     }
@@ -137,9 +137,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(PneumothoraxEnum);
-        foreach (PneumothoraxEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (PneumothoraxEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(PneumothoraxEnumToString(aEnum));
+            lNames.Add(PneumothoraxEnumToString(enumValue));
         }
         return lNames;
     }
@@ -195,9 +195,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(YesNoMaybeEnum);
-        foreach (YesNoMaybeEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (YesNoMaybeEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(YesNoMaybeEnumToString(aEnum));
+            lNames.Add(YesNoMaybeEnumToString(enumValue));
         }
         return lNames;
     }
@@ -258,9 +258,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(CompositeTypeEnum);
-        foreach (CompositeTypeEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (CompositeTypeEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(CompositeTypeEnumToString(aEnum));
+            lNames.Add(CompositeTypeEnumToString(enumValue));
         }
         return lNames;
     }
@@ -326,9 +326,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(TrueWhenEnum);
-        foreach (TrueWhenEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (TrueWhenEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(TrueWhenEnumToString(aEnum));
+            lNames.Add(TrueWhenEnumToString(enumValue));
         }
         return lNames;
     }
@@ -475,9 +475,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(BowelSoundEnum);
-        foreach (BowelSoundEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (BowelSoundEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(BowelSoundEnumToString(aEnum));
+            lNames.Add(BowelSoundEnumToString(enumValue));
         }
         return lNames;
     }
@@ -547,9 +547,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(AgeUnitEnum);
-        foreach (AgeUnitEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (AgeUnitEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(AgeUnitEnumToString(aEnum));
+            lNames.Add(AgeUnitEnumToString(enumValue));
         }
         return lNames;
     }
@@ -605,9 +605,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(TransitionEnum);
-        foreach (TransitionEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (TransitionEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(TransitionEnumToString(aEnum));
+            lNames.Add(TransitionEnumToString(enumValue));
         }
         return lNames;
     }
@@ -673,9 +673,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(EyeLightSensitivityEnum);
-        foreach (EyeLightSensitivityEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (EyeLightSensitivityEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(EyeLightSensitivityEnumToString(aEnum));
+            lNames.Add(EyeLightSensitivityEnumToString(enumValue));
         }
         return lNames;
     }
@@ -741,9 +741,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(MediaSizeEnum);
-        foreach (MediaSizeEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (MediaSizeEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(MediaSizeEnumToString(aEnum));
+            lNames.Add(MediaSizeEnumToString(enumValue));
         }
         return lNames;
     }
@@ -839,9 +839,9 @@ namespace Zalrevel.ScenarioFileLib
         List<string> lNames = new List<string>();
       
         Type enumType = typeof(LungSoundEnum);
-        foreach (LungSoundEnum aEnum in EnumHelper.GetValues(enumType))
+        foreach (LungSoundEnum enumValue in EnumHelper.GetValues(enumType))
         {
-            lNames.Add(LungSoundEnumToString(aEnum));
+            lNames.Add(LungSoundEnumToString(enumValue));
         }
         return lNames;
     }

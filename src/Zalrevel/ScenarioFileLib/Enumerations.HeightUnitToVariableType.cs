@@ -13,8 +13,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> HeightUnitEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( HeightUnitEnum);
-        foreach( HeightUnitEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( HeightUnitEnumToString(i));
+        foreach( HeightUnitEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( HeightUnitEnumToString(enumValue));
         }
 
         return names;
@@ -43,8 +43,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> BreathingPatternEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( BreathingPatternEnum);
-        foreach( BreathingPatternEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( BreathingPatternEnumToString(i));
+        foreach( BreathingPatternEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( BreathingPatternEnumToString(enumValue));
         }
 
         return names;
@@ -73,8 +73,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> EyePupilSizeEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( EyePupilSizeEnum);
-        foreach( EyePupilSizeEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( EyePupilSizeEnumToString(i));
+        foreach( EyePupilSizeEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( EyePupilSizeEnumToString(enumValue));
         }
 
         return names;
@@ -103,8 +103,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> StomachDistentionEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( StomachDistentionEnum);
-        foreach( StomachDistentionEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( StomachDistentionEnumToString(i));
+        foreach( StomachDistentionEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( StomachDistentionEnumToString(enumValue));
         }
 
         return names;
@@ -139,8 +139,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> BirthingPositionEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( BirthingPositionEnum);
-        foreach( BirthingPositionEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( BirthingPositionEnumToString(i));
+        foreach( BirthingPositionEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( BirthingPositionEnumToString(enumValue));
         }
 
         return names;
@@ -167,8 +167,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> OnOffEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( OnOffEnum);
-        foreach( OnOffEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( OnOffEnumToString(i));
+        foreach( OnOffEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( OnOffEnumToString(enumValue));
         }
 
         return names;
@@ -197,8 +197,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> FeedbackEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( FeedbackEnum);
-        foreach( FeedbackEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( FeedbackEnumToString(i));
+        foreach( FeedbackEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( FeedbackEnumToString(enumValue));
         }
 
         return names;
@@ -231,8 +231,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> SetTypeEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( SetTypeEnum);
-        foreach( SetTypeEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( SetTypeEnumToString(i));
+        foreach( SetTypeEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( SetTypeEnumToString(enumValue));
         }
 
         return names;
@@ -271,8 +271,8 @@ public partial class Enumerations {
     public static System.Collections.Generic.List<string> VariableTypeEnumNames() {
         System.Collections.Generic.List<string> names=new System.Collections.Generic.List<string>();
         System.Type enumType =typeof( VariableTypeEnum);
-        foreach( VariableTypeEnum i in EnumHelper.GetValues( enumType)) {
-            names.Add( VariableTypeEnumToString(i));
+        foreach( VariableTypeEnum enumValue in EnumHelper.GetValues( enumType)) {
+            names.Add( VariableTypeEnumToString(enumValue));
         }
 
         return names;
