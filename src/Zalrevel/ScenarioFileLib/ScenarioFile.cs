@@ -192,14 +192,14 @@ namespace Zalrevel.ScenarioFileLib
                    // The child limits are deep-copied, so edits to the copy's alarms never reach
                    // the source's alarms.
                    other.m_HighAlarm=null;
-          if (((Object)m_HighAlarm) != null)
+          if (m_HighAlarm != null)
           {
-             other.m_HighAlarm = (AlarmLimitType)((AlarmLimitType) m_HighAlarm).Clone();
+             other.m_HighAlarm = (AlarmLimitType)m_HighAlarm.Clone();
           }
                    other.m_LowAlarm=null;
-          if (((Object)m_LowAlarm) != null)
+          if (m_LowAlarm != null)
           {
-             other.m_LowAlarm = (AlarmLimitType)((AlarmLimitType) m_LowAlarm).Clone();
+             other.m_LowAlarm = (AlarmLimitType)m_LowAlarm.Clone();
           }
          other.m_AlarmsAreSevere = m_AlarmsAreSevere;
          other.m_IsValidAlarmsAreSevere = m_IsValidAlarmsAreSevere;
