@@ -44,8 +44,7 @@ namespace ScenarioFile
                 // Parse failures land in the catch below and go to a message box, not the text
                 // block.
                 XmlObjectBase xmlObject = ClassFactory.FromXmlStream(e.Result);
-                string stuff = xmlObject.ToXml();
-                OutputTextBlock.Text = stuff;
+                OutputTextBlock.Text = xmlObject.ToXml();
                 xmlObject.ToXmlStream();
             }
             catch (Exception ex)
